@@ -205,9 +205,9 @@ namespace RAAS_Xb_Switch_Control
             Properties.Settings.Default["StartLocationX"] = this.Location.X;
             Properties.Settings.Default["StartLocationY"] = this.Location.Y;
             Properties.Settings.Default.Save();
-            // FormClosing also calls this handler, so on exit the port close and the settings save
-            // run again.
-            Application.Exit();
+            // FormClosing also calls this handler; it leaves the exit to the closing form, since
+            // Mono raises FormClosing again from a nested Application.Exit.
+            if (!(e is FormClosingEventArgs)) Application.Exit();
         }
         /// <summary>
         /// Opens the Splash Screen
@@ -484,6 +484,8 @@ namespace RAAS_Xb_Switch_Control
             offsetPt.Y -= 20;
             box.Location = offsetPt;
             box.ShowDialog();
+            // Mono raises no Activated when the dialog closes, so the changes are applied here.
+            ReLoadSettings(this, EventArgs.Empty);
         }
 
         #region Interface Related Code

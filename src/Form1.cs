@@ -205,8 +205,9 @@ namespace RAAS_Xb_Switch_Control
             Properties.Settings.Default["StartLocationX"] = this.Location.X;
             Properties.Settings.Default["StartLocationY"] = this.Location.Y;
             Properties.Settings.Default.Save();
-            // FormClosing also calls this handler; it leaves the exit to the closing form, since
-            // Mono raises FormClosing again from a nested Application.Exit.
+            // FormClosing also calls this handler, so on exit the port close and the settings save
+            // run again; from there the form is already closing and Application.Exit is not called
+            // again (Mono would raise FormClosing anew and recurse).
             if (!(e is FormClosingEventArgs)) Application.Exit();
         }
         /// <summary>

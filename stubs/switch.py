@@ -15,7 +15,7 @@ def main():
     link = sys.argv[1]
     master, slave = os.openpty()
     tty.setraw(slave)  # no echo or line editing before the program sets the line up itself
-    if os.path.lexists(link):
+    if os.path.islink(link):
         os.remove(link)
     os.symlink(os.ttyname(slave), link)
     antenna, mode = 1, "A"

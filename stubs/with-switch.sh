@@ -13,7 +13,7 @@ fi
 export RAAS_SWITCH_PORT="${RAAS_SWITCH_PORT:-/tmp/raas-switch}"
 python3 "$here/switch.py" "$RAAS_SWITCH_PORT" &
 switch=$!
-trap 'kill $switch 2>/dev/null; rm -f "$RAAS_SWITCH_PORT"' EXIT
+trap 'kill $switch 2>/dev/null; [ -L "$RAAS_SWITCH_PORT" ] && rm -f "$RAAS_SWITCH_PORT"' EXIT
 for _ in $(seq 50); do [ -e "$RAAS_SWITCH_PORT" ] && break; sleep 0.1; done
 echo "switch stand-in on $RAAS_SWITCH_PORT -> $(readlink "$RAAS_SWITCH_PORT")"
 LD_PRELOAD="$lib${LD_PRELOAD:+:$LD_PRELOAD}" "$@"

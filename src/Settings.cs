@@ -59,7 +59,7 @@ namespace RAAS_Xb_Switch_Control
                 settings["strAnt" + (i + 1) + "Label"] = antennaLabels[i].Text;
             }
             settings.LegacyUSB = chk_LegacyUSB.Checked;
-            settings.UDPEnabled = chk_UDPEnabled.Checked && settings.AllowUDP;
+            settings.UDPEnabled = chk_UDPEnabled.Checked;
             settings.UDPport = (int)num_UDPport.Value;
             settings.TxString = txt_TxString.Text;
             settings.strBandToAnt = string.Concat(bandAntennas.Select(n => (int)n.Value));

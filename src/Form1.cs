@@ -308,8 +308,8 @@ namespace RAAS_Xb_Switch_Control
                 {
                     if (com != null && com.IsOpen)
                     {
-                        // Poll runs on this background thread and sets control colours directly,
-                        // not through Invoke.
+                        // Poll runs on this background thread and sets control colours through
+                        // Invoke, on the UI thread that owns them.
                         lock (_sendPollLock)
                         {
                             Poll();
@@ -372,50 +372,56 @@ namespace RAAS_Xb_Switch_Control
                     String AntNum = ant.ToString();
                     if (ant > 0)//0 = error response
                     {
-                        string btn = "";//initialize destination for btn control name
-                        foreach (Control c in this.Controls)//find all controls inside the application form
+                        this.Invoke((MethodInvoker)delegate
                         {
-                            btn = c.Name;//get the name of each control and compare to search parameter above
-                            // Both the 4- and 8-button sets are recoloured; only the visible set
-                            // matters. The match is on Contains, so a digit appearing elsewhere in
-                            // a name would also match.
-                            if (btn.Contains("btn_Ant"))//only the antenna selection buttons
-                                if (btn.Contains(AntNum))//the antenna number selected
-                                    c.BackColor = Color.Blue;//turn its background blue to indicate selection
-                                else
-                                    c.BackColor = Color.White;//otherwise set the other antenna buttons to white
-                        }
+                            string btn = "";//initialize destination for btn control name
+                            foreach (Control c in this.Controls)//find all controls inside the application form
+                            {
+                                btn = c.Name;//get the name of each control and compare to search parameter above
+                                // Both the 4- and 8-button sets are recoloured; only the visible set
+                                // matters. The match is on Contains, so a digit appearing elsewhere in
+                                // a name would also match.
+                                if (btn.Contains("btn_Ant"))//only the antenna selection buttons
+                                    if (btn.Contains(AntNum))//the antenna number selected
+                                        c.BackColor = Color.Blue;//turn its background blue to indicate selection
+                                    else
+                                        c.BackColor = Color.White;//otherwise set the other antenna buttons to white
+                            }
+                        });
                     }
                 }
                 else if (Data[0] == 77)//or M
                 {
-                    string lab = "";//initialize destination for label ontrol name
-                    foreach (Control c in this.Controls)//find all controls inside the application form
+                    this.Invoke((MethodInvoker)delegate
                     {
-                        lab = c.Name;//get the name of each control and compare to some search parameter
-                        if (lab.Contains("label_"))//find only the form mode (full-auto, manual) labels
+                        string lab = "";//initialize destination for label ontrol name
+                        foreach (Control c in this.Controls)//find all controls inside the application form
                         {
-                            // Two status bits share a label pair: 'M' (77) lights the transmit
-                            // shade and 'A' (65) the idle shade, for either the Manual or the Auto
-                            // label. Which of the two is meant comes from the label name.
-                            if (lab.Contains("Manual") && Data[1] == 77)//red
+                            lab = c.Name;//get the name of each control and compare to some search parameter
+                            if (lab.Contains("label_"))//find only the form mode (full-auto, manual) labels
                             {
-                                c.ForeColor = Color.Red;//since switch is in manual mode and transmitting and this label is the manual label turn its fore color red
-                            }
-                            else if (lab.Contains("Manual") && Data[1] == 65)//maroon
-                            {
-                                c.ForeColor = Color.Maroon;//since switch not transmitting and this label is the manual label turn its fore color maroon
-                            }
-                            else if (lab.Contains("Auto") && Data[1] == 65)//green yellow
-                            {
-                                c.ForeColor = Color.GreenYellow;//since switch is NOT in manual mode and NOT transmitting and this label is the auto label turn its fore color green yellow
-                            }
-                            else if (lab.Contains("Auto") && Data[1] == 77)//dark green
-                            {
-                                c.ForeColor = Color.DarkGreen;//since switch is NOT in manual mode and IS transmitting and this label is the auto label turn its fore color dark green
+                                // Two status bits share a label pair: 'M' (77) lights the transmit
+                                // shade and 'A' (65) the idle shade, for either the Manual or the Auto
+                                // label. Which of the two is meant comes from the label name.
+                                if (lab.Contains("Manual") && Data[1] == 77)//red
+                                {
+                                    c.ForeColor = Color.Red;//since switch is in manual mode and transmitting and this label is the manual label turn its fore color red
+                                }
+                                else if (lab.Contains("Manual") && Data[1] == 65)//maroon
+                                {
+                                    c.ForeColor = Color.Maroon;//since switch not transmitting and this label is the manual label turn its fore color maroon
+                                }
+                                else if (lab.Contains("Auto") && Data[1] == 65)//green yellow
+                                {
+                                    c.ForeColor = Color.GreenYellow;//since switch is NOT in manual mode and NOT transmitting and this label is the auto label turn its fore color green yellow
+                                }
+                                else if (lab.Contains("Auto") && Data[1] == 77)//dark green
+                                {
+                                    c.ForeColor = Color.DarkGreen;//since switch is NOT in manual mode and IS transmitting and this label is the auto label turn its fore color dark green
+                                }
                             }
                         }
-                    }
+                    });
                 }
             }
             else if (ShowComPortError) //show the com port error message
@@ -568,6 +574,11 @@ namespace RAAS_Xb_Switch_Control
         /// </summary>
         private bool DisplayError(String msg, bool AllowRetry)
         {
+            // The polling thread's errors are shown on the UI thread, which owns the form.
+            if (this.InvokeRequired)
+            {
+                return (bool)this.Invoke(new Func<bool>(() => DisplayError(msg, AllowRetry)));
+            }
             ErrorBox frm2 = new ErrorBox();
             Point offsetPt = this.Location;
             offsetPt.X += 160;

@@ -174,11 +174,9 @@ namespace RAAS_Xb_Switch_Control.Tests
                 foreach (string button in new[] { "btn_Retry", "btn_Close" })
                 {
                     ErrorBox box = null;
-                    Ui.WaitFor(() => (box = Application.OpenForms.OfType<ErrorBox>().FirstOrDefault(f => f.Visible)) != null, "the no-reply error");
+                    Ui.WhenShown(f => f is ErrorBox, f => { box = (ErrorBox)f; Ui.Find<Button>(f, button).PerformClick(); });
+                    Ui.WaitFor(() => box != null && !box.Visible, "the no-reply error to show and close");
                     Assert.StartsWith("Not receiving any response from the antenna switch via /dev/ptmx", box.ErrorMessage);
-                    // The poll thread shows the box: it is clicked on that thread.
-                    box.Invoke((MethodInvoker)(() => Ui.Find<Button>(box, button).PerformClick()));
-                    Ui.WaitFor(() => !box.Visible, "the error to close");
                 }
                 Ui.Pump(2000);
                 Assert.Empty(Application.OpenForms.OfType<ErrorBox>());

@@ -49,6 +49,8 @@ namespace RAAS_Xb_Switch_Control.Tests
 
         public static Form1 Open()
         {
+            // As .NET Framework does under a debugger: a control touched off its own thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Form1 form = new Form1();
             form.Show();
             Pump(300);

@@ -456,10 +456,16 @@ namespace RAAS_Xb_Switch_Control
                         // A null resolver keeps LoadXml from fetching external entities or DTDs
                         // named in a packet.
                         xmld.XmlResolver = null;
-                        xmld.LoadXml(returnData);
-                        // The selected node's text must be an integer; a parse or XML error is not
-                        // a SocketException and ends this thread.
-                        band = ConvertToBand(long.Parse(xmld.SelectSingleNode(xmlpath).InnerText));//calls static method to convert freq in hz to band
+                        try
+                        {
+                            xmld.LoadXml(returnData);
+                            band = ConvertToBand(long.Parse(xmld.SelectSingleNode(xmlpath).InnerText));//calls static method to convert freq in hz to band
+                        }
+                        catch (Exception)
+                        {
+                            // A datagram that is not RadioInfo XML with a whole number in the
+                            // selected node is skipped, and listening goes on.
+                        }
                     }
                     else
                     {

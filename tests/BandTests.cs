@@ -42,6 +42,11 @@ namespace RAAS_Xb_Switch_Control.Tests
                 Ui.WaitFor(() => band.Text == "unknown band", "an unknown band");
                 Ui.Pump(1000);
                 Assert.Equal(Color.Blue, Ui.Find<Button>(form, "btn_Ant_Z2").BackColor);
+
+                // A frequency that is not a whole number is skipped; the next broadcast still counts.
+                Ui.Broadcast("7.1MHz");
+                Ui.Broadcast("710000");
+                Ui.WaitFor(() => band.Text == "40 Meters", "the band after an unreadable broadcast");
             }
             finally
             {

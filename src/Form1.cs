@@ -535,10 +535,10 @@ namespace RAAS_Xb_Switch_Control
             }
             if (CurrentComPort != currentComPort)
             {
+                // A new COM port re-enables the one-time error dialog, before it is opened.
+                ShowComPortError = true;
                 InitalComPortOpening();
                 CurrentComPort = currentComPort;
-                // A new COM port re-enables the one-time error dialog.
-                ShowComPortError = true;
             }
         }
 

@@ -318,7 +318,9 @@ namespace RAAS_Xb_Switch_Control
                 }
                 catch (Exception e)
                 {
-                    if (ShowComPortError)
+                    // A port closed under the poll (on exit, or while the port is changed) is no
+                    // error of the switch, and the form may already be gone.
+                    if (ShowComPortError && com.IsOpen)
                     {
                         // DisplayError returns whether the user chose Retry; false stops further
                         // error dialogs until the COM port setting changes.

@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
@@ -168,7 +169,21 @@ namespace RAAS_Xb_Switch_Control.Tests
             Ui.Reset();
             // A pty master with no switch behind it: it opens, and nothing ever answers.
             Ui.Settings.strComPort = "/dev/ptmx";
+
+            // Closed while the first poll waits for its reply: the port closed on exit is no error.
+            int errors = 0;
+            UnhandledExceptionEventHandler crash = (sender, e) => errors++;
+            AppDomain.CurrentDomain.UnhandledException += crash;
+            Timer watch = Ui.WhenShown(f => f is ErrorBox, f => { errors++; f.Close(); });
             Form1 form = Ui.Open();
+            Ui.Pump(700);
+            Ui.Close(form);
+            Ui.Pump(1000);
+            watch.Dispose();
+            AppDomain.CurrentDomain.UnhandledException -= crash;
+            Assert.Equal(0, errors);
+
+            form = Ui.Open();
             try
             {
                 foreach (string button in new[] { "btn_Retry", "btn_Close" })

@@ -719,7 +719,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int x = (c.Width + 13) * Numb;
                         c.Location = new Point(left1 + x, top1);
-                        c.Font = new Font("Arial", (float)5, FontStyle.Bold);
+                        c.Font = new Font("Arial", 5F, FontStyle.Bold);
                     }
                 }
                 //check if lbl_name is inside over 8 button container
@@ -733,7 +733,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int x = (c.Width + 8) * Numb;
                         c.Location = new Point(left2 + x, top2);
-                        c.Font = new Font("Arial", (float)6, FontStyle.Bold);
+                        c.Font = new Font("Arial", 6F, FontStyle.Bold);
                     }
                 }
                 //reposition/adjust y4 buttons
@@ -760,7 +760,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int y = (c.Width + 43) * Numb;
                         c.Location = new Point(left4 + y, top4);
-                        c.Font = new Font("Arial", (float)5, FontStyle.Bold);
+                        c.Font = new Font("Arial", 5F, FontStyle.Bold);
                     }
                 }
                 //check if lbl_name is inside over 4 button container
@@ -774,40 +774,40 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int y = (c.Width + 38) * Numb;
                         c.Location = new Point(left5 + y, top5);
-                        c.Font = new Font("Arial", (float)6, FontStyle.Bold);
+                        c.Font = new Font("Arial", 6F, FontStyle.Bold);
                     }
                 }
                 //move the manual control widget into place next to logo
                 btn_Mode.Location = new Point(20, 70);
-                lbl_Mode.Font = new Font("Arial Narrow", (float)10, FontStyle.Bold);
+                lbl_Mode.Font = new Font("Arial Narrow", 10F, FontStyle.Bold);
                 lbl_Mode.Location = new Point(17, 52);
                 label_Auto.Width = 30;
                 label_Auto.Height = 28;
-                label_Auto.Font = new Font("Wingdings", (float)16, FontStyle.Bold);
+                label_Auto.Font = new Font("Wingdings", 16F, FontStyle.Bold);
                 label_Auto.Location = new Point(5, 98);
                 label_Auto.Width = 30;
                 label_Auto.Height = 28;
-                label_Manual.Font = new Font("Wingdings", (float)16, FontStyle.Bold);
+                label_Manual.Font = new Font("Wingdings", 16F, FontStyle.Bold);
                 label_Manual.Location = new Point(36, 98);
                 label_Auto.Width = 30;
                 label_Auto.Height = 28;
-                label3.Font = new Font("Wingdings", (float)16, FontStyle.Bold);
+                label3.Font = new Font("Wingdings", 16F, FontStyle.Bold);
                 label3.Location = new Point(88, 98);
                 label4.Width = 18;
                 label4.Height = 18;
-                label4.Font = new Font("Microsoft Sans Serif", (float)6);
+                label4.Font = new Font("Microsoft Sans Serif", 6F);
                 label4.Location = new Point(8, 117);
                 label5.Width = 18;
                 label5.Height = 18;
-                label5.Font = new Font("Microsoft Sans Serif", (float)6);
+                label5.Font = new Font("Microsoft Sans Serif", 6F);
                 label5.Location = new Point(36, 117);
                 label6.Width = 18;
                 label6.Height = 18;
-                label6.Font = new Font("Microsoft Sans Serif", (float)6);
+                label6.Font = new Font("Microsoft Sans Serif", 6F);
                 label6.Location = new Point(91, 117);
-                lbl_FrontPanelModel.Font = new Font("Arial Narrow", (float)13, FontStyle.Bold);
+                lbl_FrontPanelModel.Font = new Font("Arial Narrow", 13F, FontStyle.Bold);
                 lbl_FrontPanelModel.Location = new Point(140, 105);
-                lbl_band.Font = new Font("Microsoft Sans Serif", (float)8, FontStyle.Bold);
+                lbl_band.Font = new Font("Microsoft Sans Serif", 8F, FontStyle.Bold);
                 lbl_band.Location = new Point(this.Width - pictureBox1.Width - 17, this.Height - pictureBox1.Height - 52);
 
             }
@@ -833,7 +833,7 @@ namespace RAAS_Xb_Switch_Control
                         c.Height = 39;
                     }
                 }
-                lbl_Mode.Font = new Font("Arial Narrow", (float)12, FontStyle.Bold);
+                lbl_Mode.Font = new Font("Arial Narrow", 12F, FontStyle.Bold);
                 lbl_Mode.Location = new Point(46, 77);
                 //check if btn_ant is inside over 8 button container
                 int left = 121;
@@ -864,7 +864,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int x = 58 * Numb;
                         c.Location = new Point(left1 + x, top1);
-                        c.Font = new Font("Arial", (float)6.75, FontStyle.Bold);
+                        c.Font = new Font("Arial", 6.75F, FontStyle.Bold);
                         c.Width = 40;
                         c.Height = 13;
                     }
@@ -880,7 +880,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int x = 58 * Numb;
                         c.Location = new Point(left2 + x, top2);
-                        c.Font = new Font("Arial", (float)8, FontStyle.Bold);
+                        c.Font = new Font("Arial", 8F, FontStyle.Bold);
                         c.Width = 35;
                         c.Height = 14;
                     }
@@ -914,7 +914,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int y = 109 * Numb;
                         c.Location = new Point(left4 + y, top4);
-                        c.Font = new Font("Arial", (float)6.75, FontStyle.Bold);
+                        c.Font = new Font("Arial", 6.75F, FontStyle.Bold);
                         c.Width = 40;
                         c.Height = 13;
                     }
@@ -930,7 +930,7 @@ namespace RAAS_Xb_Switch_Control
                         int Numb = int.Parse(s.Substring(s.Length - 1)) - 1;
                         int y = 109 * Numb;
                         c.Location = new Point(left5 + y, top5);
-                        c.Font = new Font("Arial", (float)8, FontStyle.Bold);
+                        c.Font = new Font("Arial", 8F, FontStyle.Bold);
                         c.Width = 35;
                         c.Height = 14;
                     }
@@ -938,31 +938,31 @@ namespace RAAS_Xb_Switch_Control
                 //move the manual control widget into place next to logo
                 label_Auto.Width = 40;
                 label_Auto.Height = 36;
-                label_Auto.Font = new Font("Wingdings", (float)24, FontStyle.Bold);
+                label_Auto.Font = new Font("Wingdings", 24F, FontStyle.Bold);
                 label_Auto.Location = new Point(25, 141);
                 label_Auto.Width = 40;
                 label_Auto.Height = 36;
-                label_Manual.Font = new Font("Wingdings", (float)24, FontStyle.Bold);
+                label_Manual.Font = new Font("Wingdings", 24F, FontStyle.Bold);
                 label_Manual.Location = new Point(71, 141);
                 label_Auto.Width = 40;
                 label_Auto.Height = 36;
-                label3.Font = new Font("Wingdings", (float)24, FontStyle.Bold);
+                label3.Font = new Font("Wingdings", 24F, FontStyle.Bold);
                 label3.Location = new Point(146, 141);
                 label4.Width = 29;
                 label4.Height = 13;
-                label4.Font = new Font("Microsoft Sans Serif", (float)8);
+                label4.Font = new Font("Microsoft Sans Serif", 8F);
                 label4.Location = new Point(30, 170);
                 label5.Width = 29;
                 label5.Height = 13;
-                label5.Font = new Font("Microsoft Sans Serif", (float)8);
+                label5.Font = new Font("Microsoft Sans Serif", 8F);
                 label5.Location = new Point(70, 170);
                 label6.Width = 29;
                 label6.Height = 13;
-                label6.Font = new Font("Microsoft Sans Serif", (float)8);
+                label6.Font = new Font("Microsoft Sans Serif", 8F);
                 label6.Location = new Point(152, 170);
-                lbl_FrontPanelModel.Font = new Font("Arial Narrow", (float)18, FontStyle.Bold);
+                lbl_FrontPanelModel.Font = new Font("Arial Narrow", 18F, FontStyle.Bold);
                 lbl_FrontPanelModel.Location = new Point(220, 150);
-                lbl_band.Font = new Font("Microsoft Sans Serif", (float)10, FontStyle.Bold);
+                lbl_band.Font = new Font("Microsoft Sans Serif", 10F, FontStyle.Bold);
                 lbl_band.Location = new Point(524, 144);
             }
         }

@@ -87,7 +87,6 @@ namespace RAAS_Xb_Switch_Control
             
             //Set Serial Port 
             InitalComPortOpening();
-            string[] ports = SerialPort.GetPortNames();
 
             //start equivalent of band listener
             try
@@ -98,12 +97,12 @@ namespace RAAS_Xb_Switch_Control
                 Properties.Settings.Default["AllowUDP"] = true;
                 Properties.Settings.Default.Save();
             }
-            catch(System.Exception e)
+            catch(System.Exception)
             {
                 string title = "UDP port" + UDPport.ToString() + " already in use.";
                 string msg = "the ability to enable band following will be disabled until a different UDP port is entered.";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(msg, title, buttons);
+                MessageBox.Show(msg, title, buttons);
                 // Band following is switched off as well, so the listener never calls Receive on a
                 // null client.
                 Properties.Settings.Default["UDPEnabled"] = false;
